@@ -1,0 +1,43 @@
+using System.ComponentModel;
+
+namespace ZenvaTec.BimTreeCore.UI.Grouping
+{
+  public partial class SimpleSelectItemsMainWindow
+  {
+    public SimpleSelectItemsMainWindow()
+    {
+      // Runs before InitializeComponent, so it happens ahead of XAML loading.
+      Wpf.Preload.Preloader.Load();
+      Closing += ViewClosing;
+      Loaded += MainView_Loaded;
+      InitializeComponent();
+    }
+
+    void MainView_Loaded( object sender, System.Windows.RoutedEventArgs e )
+    {
+      ( (Wpf.Extensions.Base.ViewModelBase) DataContext ).ViewLoaded();
+      // Loaded can fire again; detaching keeps ViewLoaded to one call.
+      Loaded -= MainView_Loaded;
+    }
+
+    void ViewClosing( object sender, CancelEventArgs e )
+    {
+      var vm = ( (Wpf.Extensions.Base.ViewModelBase) DataContext );
+      if( vm.CanClose( null ) == false )
+      {
+        e.Cancel = true;
+        return;
+      }
+      // Detached first so a Close raised by the view model cannot re-enter CloseView mid-close.
+      vm.Close -= CloseView;
+      vm.CloseView( true );
+    }
+
+    public void CloseView( bool b )
+    {
+      DialogResult = b;
+      ( (Wpf.Extensions.Base.ViewModelBase) DataContext ).Close -= CloseView;
+      Close();
+    }
+  }
+}

@@ -1,0 +1,14 @@
+using System.Windows.Controls;
+using System.Windows;
+
+namespace ZenvaTec.BimTreeCore.UI.ParametersSelection
+{
+  public partial class OrderItemsControlHorizontalView : UserControl
+  {
+    public OrderItemsControlHorizontalView()
+    {
+      // Only loads the XAML; no Preloader.Load call precedes it here.
+      InitializeComponent();
+    }
+  }
+}

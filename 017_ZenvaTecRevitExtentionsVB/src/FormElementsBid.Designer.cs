@@ -1,0 +1,10 @@
+namespace ZenvaTec.Revit.Extentions.VB
+{
+    partial class FormElementsBid
+    {
+        // Methods
+        public FormElementsBid()
+        {
+        }
+    }
+}
