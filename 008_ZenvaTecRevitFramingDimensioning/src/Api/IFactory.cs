@@ -1,0 +1,7 @@
+namespace ZenvaTec.Api
+{
+    public interface IFactory<TResult, TArg>
+    {
+        TResult Create(TArg arg);
+    }
+}

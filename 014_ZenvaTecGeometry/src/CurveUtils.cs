@@ -1,0 +1,7 @@
+using Autodesk.Revit.DB;
+
+namespace ZenvaTec.Geometry {
+  public static class CurveUtils {
+    public static XYZ GetEndPoint( Curve curve, int index ) => curve.GetEndPoint( index );
+  }
+}

@@ -1,0 +1,13 @@
+// Plain stand-in for the host CAD program's API, which can't be had here: only what the project calls.
+namespace Autodesk.Revit.DB
+{
+    public class LocationCurve : Location
+    {
+        public LocationCurve(Curve curve)
+        {
+            Curve = curve;
+        }
+
+        public Curve Curve { get; }
+    }
+}

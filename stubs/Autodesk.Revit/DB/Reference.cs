@@ -1,0 +1,13 @@
+// Plain stand-in for the host CAD program's API, which can't be had here: only what the project calls.
+namespace Autodesk.Revit.DB
+{
+    public class Reference
+    {
+        public Reference(XYZ globalPoint)
+        {
+            GlobalPoint = globalPoint;
+        }
+
+        public XYZ GlobalPoint { get; }
+    }
+}

@@ -1,0 +1,10 @@
+// Plain stand-in for the host CAD program's API, which can't be had here: only what the project calls.
+namespace Autodesk.Revit.DB
+{
+    public class View : Element
+    {
+        public View(Document document) : base(document)
+        {
+        }
+    }
+}
