@@ -1,13 +1,7 @@
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
-using Autodesk.Revit.Attributes;
 using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Analysis;
-using Autodesk.Revit.DB.Architecture;
-using Autodesk.Revit.DB.Events;
-using Autodesk.Revit.DB.Structure;
 using Autodesk.Revit.UI;
-using Autodesk.Revit.UI.Events;
 using Microsoft.VisualBasic;
 
 namespace ZenvaTec.Revit.Extentions.VB

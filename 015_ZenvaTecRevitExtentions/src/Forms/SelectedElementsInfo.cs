@@ -1,10 +1,6 @@
-using ZenvaTec.Revit.ElementExtentions;
 using Autodesk.Revit.DB;
 using ZenvaTec.ElementUtils;
-using ZenvaTec.MepUtils;
 using Autodesk.Revit.UI;
-using ZenvaTec.GlobalConstants;
-using ZenvaTec.Revit.UnitUtilities;
 
 namespace ZenvaTec.Revit.Extentions.Forms
 {

@@ -3,13 +3,8 @@ using System.Collections.Generic;
 using ZenvaTec.CncWood.ExporterConfiguration;
 using ZenvaTec.CompoundStructureExtensions.Classes;
 using ZenvaTec.Geometry;
-using ZenvaTec.Geometry.PrismSolid;
-using ZenvaTec.Repository.FramingSolutions;
 using ZenvaTec.Revit.Extentions;
 using ZenvaTec.Revit.FramingExtensions4D.Classes.Selection;
-using ZenvaTec.SplitExtentions.Classes;
-using ZenvaTec.SplitExtentions.ExtensionMethods;
-using ZenvaTec.Utilities.ExtensionMethods;
 
 using Autodesk.Revit.DB;
 

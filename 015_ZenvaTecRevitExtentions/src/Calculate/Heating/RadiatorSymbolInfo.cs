@@ -1,6 +1,5 @@
 using Ac;
 using Autodesk.Revit.DB;
-using ZenvaTec.CommonVariables;
 
 namespace ZenvaTec.Revit.Extentions.Calculate.Heating
 {

@@ -1,0 +1,9 @@
+namespace ZenvaTec.CncWood.ExporterConfiguration
+{
+    /// <summary>
+    /// How the parts of a frame are analysed for export.
+    /// </summary>
+    public class FrameAnalyzerConfiguration
+    {
+    }
+}

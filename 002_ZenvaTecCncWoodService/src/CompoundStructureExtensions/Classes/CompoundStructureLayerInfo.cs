@@ -1,0 +1,9 @@
+namespace ZenvaTec.CompoundStructureExtensions.Classes
+{
+    /// <summary>
+    /// One layer of a host's compound structure.
+    /// </summary>
+    public class CompoundStructureLayerInfo
+    {
+    }
+}

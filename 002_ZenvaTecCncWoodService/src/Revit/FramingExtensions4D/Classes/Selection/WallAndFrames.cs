@@ -1,0 +1,9 @@
+namespace ZenvaTec.Revit.FramingExtensions4D.Classes.Selection
+{
+    /// <summary>
+    /// A selected wall with its frames.
+    /// </summary>
+    public class WallAndFrames
+    {
+    }
+}

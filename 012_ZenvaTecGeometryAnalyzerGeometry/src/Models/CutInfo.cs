@@ -1,0 +1,9 @@
+namespace ZenvaTec.GeometryAnalyzer.Models
+{
+    /// <summary>
+    /// Информация о распиле
+    /// </summary>
+    public class CutInfo
+    {
+    }
+}

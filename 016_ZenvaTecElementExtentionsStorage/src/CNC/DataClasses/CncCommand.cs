@@ -1,0 +1,5 @@
+namespace ZenvaTec.ElementExtentions.StorageClasses.CNC.DataClasses;
+
+public class CncCommand
+{
+}

@@ -1,0 +1,13 @@
+// Plain stand-in for the host CAD program's API, which can't be had here: only what the project calls.
+namespace Autodesk.Revit.DB
+{
+    public class IntersectionResult
+    {
+        internal IntersectionResult(XYZ point)
+        {
+            XYZPoint = point;
+        }
+
+        public XYZ XYZPoint { get; }
+    }
+}
