@@ -1,0 +1,8 @@
+namespace ZenvaTec.Wpf.Styles
+{
+  public enum ThemeType
+  {
+    Light,
+    Dark
+  }
+}
