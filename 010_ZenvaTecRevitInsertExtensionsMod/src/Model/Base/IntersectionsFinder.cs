@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Autodesk.Revit.DB;
+using ZenvaTec.Revit.FramingDimensioning.BusinessLogic.Comparers.Equality;
 using ZenvaTec.Revit.FramingExtensions4D.Forms.SmartDetails.VM.Rules;
 using ZenvaTec.Revit.InsertExtensions.Searching.ElementSearchers;
 
@@ -17,6 +18,7 @@ namespace ZenvaTec.Revit.InsertExtensions.Model.Base
         private ElementHost _elementHost;
         private SDRule _rule;
         private IElementSearcher _elementSearcher;
+        private IEqualityComparer<XYZ> _parallelVectorEqualityComparer = new ParallelVectorEqualityComparer();
 
         public IntersectionsFinder(ElementHost elementHost, SDRule rule, IElementSearcher elementSearcher)
         {
@@ -50,7 +52,7 @@ namespace ZenvaTec.Revit.InsertExtensions.Model.Base
                 var transform = elementWithTransform.Item2;
                 var movedLine = Line.CreateBound(transform.OfPoint(line.GetEndPoint(0)), transform.OfPoint(line.GetEndPoint(1)));
                 if (intersectionSearchDirections != null && intersectionSearchDirections.Count > 0
-                    && !intersectionSearchDirections.Any(d => d.Normalize().CrossProduct(movedLine.Direction).GetLength() < Tolerance))
+                    && !intersectionSearchDirections.Any(d => _parallelVectorEqualityComparer.Equals(d, movedLine.Direction)))
                     continue;
 
                 if (intersectionLine.Intersect(movedLine, out var results) != SetComparisonResult.Overlap)
