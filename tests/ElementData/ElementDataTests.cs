@@ -4,6 +4,7 @@ using Autodesk.Revit.DB;
 using Xunit;
 using ZenvaTec.BimCore.Services.ElementProviders;
 using ZenvaTec.ElementExtentions.StorageClasses;
+using ZenvaTec.ElementExtentions.StorageClasses.CNC.DataClasses;
 using ZenvaTec.GeometryAnalyzer.GeometryParsers.CutParsing.Cuts;
 using ZenvaTec.GeometryAnalyzer.Models;
 using ZenvaTec.Revit.Extentions.Calculate.Heating;
@@ -64,6 +65,19 @@ namespace ZenvaTec.Tests.ElementData
             var item = data.AddItem(new Element(_document), new Element(_document));
 
             Assert.Same(item, Assert.Single(data.Items));
+        }
+
+        [Fact]
+        public void CncCommandInfo_SettingAPropertyTellsItsObservers()
+        {
+            var info = new CncCommandInfo();
+            var changed = new List<string>();
+            info.PropertyChanged += (sender, args) => changed.Add(args.PropertyName);
+
+            info.CommandLength = 120;
+            info.CommandCode = "DR";
+
+            Assert.Equal(new[] { "CommandLength", "CommandCode" }, changed);
         }
 
         [Fact]

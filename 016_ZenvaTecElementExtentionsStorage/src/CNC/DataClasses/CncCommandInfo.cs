@@ -37,13 +37,21 @@ public class CncCommandInfo : INotifyPropertyChanged
     public CncCommand? Command
     {
         get => command;
-        set => command = value;
+        set
+        {
+            command = value;
+            OnPropertyChanged();
+        }
     }
 
     public string CommandCode
     {
         get => commandCode;
-        set => commandCode = value;
+        set
+        {
+            commandCode = value;
+            OnPropertyChanged();
+        }
     }
 
 
@@ -53,20 +61,37 @@ public class CncCommandInfo : INotifyPropertyChanged
     public double DimensionFromStartEnd
     {
         get => dimensionFromStartEnd;
-        set => dimensionFromStartEnd = value;
+        set
+        {
+            dimensionFromStartEnd = value;
+            OnPropertyChanged();
+        }
     }
 
     public double CommandTolerance
     {
         get => commandTolerance;
-        set => commandTolerance = value;
+        set
+        {
+            commandTolerance = value;
+            OnPropertyChanged();
+        }
     }
 
     public double CommandLength
     {
         get => commandLength;
-        set => commandLength = value;
+        set
+        {
+            commandLength = value;
+            OnPropertyChanged();
+        }
     }
 
     public event PropertyChangedEventHandler? PropertyChanged;
+
+    protected virtual void OnPropertyChanged([CallerMemberName] string? propertyName = null)
+    {
+        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+    }
 }
