@@ -2,7 +2,6 @@ namespace ZenvaTec.Revit.Extentions.VB
 {
     partial class FormElementsBid
     {
-        // Methods
         public FormElementsBid()
         {
         }

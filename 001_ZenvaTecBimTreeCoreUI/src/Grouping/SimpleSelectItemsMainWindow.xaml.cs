@@ -33,9 +33,9 @@ namespace ZenvaTec.BimTreeCore.UI.Grouping
       vm.CloseView( true );
     }
 
-    public void CloseView( bool b )
+    public void CloseView( bool result )
     {
-      DialogResult = b;
+      DialogResult = result;
       ( (Wpf.Extensions.Base.ViewModelBase) DataContext ).Close -= CloseView;
       Close();
     }

@@ -38,9 +38,9 @@ namespace ZenvaTec.BimTreeCore.UI.Model
       vm.CloseView( true );
     }
 
-    void CloseView( bool b )
+    void CloseView( bool result )
     {
-      DialogResult = b;
+      DialogResult = result;
       ( (Wpf.Extensions.Base.ViewModelBase) DataContext ).Close -= CloseView;
       Close();
     }

@@ -35,9 +35,9 @@ namespace ZenvaTec.BimTreeCore.UI.ParametersSelection
       vm.CloseView( true );
     }
 
-    public void CloseView( bool b )
+    public void CloseView( bool result )
     {
-      DialogResult = b;
+      DialogResult = result;
       ( (Wpf.Extensions.Base.ViewModelBase) DataContext ).Close -= CloseView;
       Close();
     }

@@ -23,8 +23,7 @@ namespace ZenvaTec.Revit.Extentions.Calculate.Heating
         {
             // Numbers use the current culture's default formatting, so the decimal separator
             // depends on the machine; a null symbol throws NullReferenceException here.
-            var stt = $"symbolId={symbol.Id.ToString()};Power={Power.ToString()};Length={Length.ToString()}";
-            return stt;
+            return $"symbolId={symbol.Id.ToString()};Power={Power.ToString()};Length={Length.ToString()}";
         }
     }
 

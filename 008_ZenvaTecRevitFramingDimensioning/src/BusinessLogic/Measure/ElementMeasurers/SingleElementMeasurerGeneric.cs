@@ -1,5 +1,4 @@
 using ZenvaTec.Common.ValueProviders.Implementations;
-using ZenvaTec.Common.ValueProviders.Interfaces;
 using ZenvaTec.ElementExtentions;
 using ZenvaTec.Revit.FramingDimensioning.BusinessLogic.Model.Rule;
 using ZenvaTec.Revit.FramingDimensioning.DataAccess.Repositories;
@@ -14,14 +13,14 @@ namespace ZenvaTec.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasur
     /// </summary>
     public class SingleElementMeasurerGeneric : IElementMeasurer<Element>
     {
-        private DocumentContainer _docH;
+        private DocumentContainer _documentContainer;
         private ElementMeasureRule _measurementRule;
         private DimensionTypesRepository _dimensionTypeProvider;
         private View _view;
 
-        public SingleElementMeasurerGeneric(DocumentContainer docH, ElementMeasureRule rule, DimensionTypesRepository dimensionTypeProvider, View view)
+        public SingleElementMeasurerGeneric(DocumentContainer documentContainer, ElementMeasureRule rule, DimensionTypesRepository dimensionTypeProvider, View view)
         {
-            _docH = docH;
+            _documentContainer = documentContainer;
             _measurementRule = rule;
             _dimensionTypeProvider = dimensionTypeProvider;
             _view = view;
@@ -39,11 +38,11 @@ namespace ZenvaTec.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasur
                 // view.
                 if(_view != null)
                 {
-                    measurer = new ElementMeasurerGeneric(_docH.UiDoc, (IProvider<View>)new QuickProvider<View>(_view));
+                    measurer = new ElementMeasurerGeneric(_documentContainer.UiDoc, new QuickProvider<View>(_view));
                 }
                 else
                 {
-                    measurer = new ElementMeasurerGeneric(_docH.UiDoc);
+                    measurer = new ElementMeasurerGeneric(_documentContainer.UiDoc);
                 }
 
                 // The dimension type is set before measuring so every dimension created uses the
